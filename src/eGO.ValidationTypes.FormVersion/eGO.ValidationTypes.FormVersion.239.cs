@@ -1,5 +1,5 @@
 using eGO.Common.Validation.ValidationTypeClasses;
-using Microsoft.Practices.EnterpriseLibrary.Validation.MetaValidators;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using System;
 using System.Collections.Generic;
 
